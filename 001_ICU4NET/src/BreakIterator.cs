@@ -14,6 +14,14 @@ public unsafe partial class BreakIterator : IDisposable
       /// </summary>
       internal unsafe icu_68.UnicodeString* m_bufferedText;
 
+      // Factory
+      public static  ICU4NET.BreakIterator CreateWordInstance (ICU4NET.Locale where) /* ICU4NET.BreakIterator ICU4NET.BreakIterator::CreateWordInstance(ICU4NET.Locale where) */
+{
+      ICU4NET.BreakIterator managed_retval = new ICU4NET.BreakIterator();
+      managed_retval.m_native = NativeMethods.BreakIteratorCreateWordInstance(where.m_native);
+      return managed_retval;
+}
+
       // Operators
       [return: MarshalAs(UnmanagedType.U1)]
       public  System.Boolean IsEqual (ICU4NET.BreakIterator that) /* System.Boolean ICU4NET.BreakIterator::IsEqual(ICU4NET.BreakIterator that) */
@@ -54,6 +62,18 @@ public unsafe partial class BreakIterator : IDisposable
 
 
       /// <summary>
+      /// Releases both native objects and sets their pointers back to null, so a second call does nothing.
+      /// </summary>
+      private  void CleanUp ()
+{
+      NativeMethods.BreakIteratorDelete(m_native);
+      m_native = null;
+      NativeMethods.UnicodeStringDelete(m_bufferedText);
+      m_bufferedText = null;
+}
+
+
+      /// <summary>
       /// Private, so instances come only from inside this class; both native pointers start null.
       /// </summary>
       private  BreakIterator () /* System.Void ICU4NET.BreakIterator::.ctor() */
@@ -86,6 +106,12 @@ m_bufferedText = default(icu_68.UnicodeString*);
       Dispose(true);
       // After an explicit Dispose the runtime does not also run a finalizer.
       GC.SuppressFinalize(this);
+}
+
+
+      ~BreakIterator ()
+{
+      Dispose(false);
 }
 
               
