@@ -15,6 +15,8 @@ public unsafe class IcuTests
 		Assert.Equal("", us.GetVariant());
 		Assert.Equal("en_US", us.GetBaseName());
 		Assert.Equal("de", Locale.GetGerman().GetName());
+		var created = new Locale();
+		Assert.StartsWith(created.GetLanguage(), created.GetName());
 	}
 
 	[Fact]

@@ -6,8 +6,8 @@ namespace ICU4NET
 public unsafe class Locale
 {
       /// <summary>
-      /// Every getter reads through this pointer, so it must point at a native locale, as the
-      /// static factories set it, before any getter is called.
+      /// Every getter reads through this pointer; the constructor points it at the native default
+      /// locale and the static factories at theirs.
       /// </summary>
       internal unsafe icu_68.Locale* m_native;
 
@@ -57,8 +57,8 @@ public unsafe class Locale
       // Defaults
       public static  ICU4NET.Locale GetEnglish () /* ICU4NET.Locale ICU4NET.Locale::GetEnglish() */
 {
-      // The wrapper is created unattached and then pointed at the native locale returned by the
-      // native call.
+      // The wrapper is created on the default locale and then pointed at the native locale
+      // returned by the native call.
       ICU4NET.Locale managed_retval = new ICU4NET.Locale();
       managed_retval.m_native = NativeMethods.LocaleGetEnglish();
       return managed_retval;
@@ -85,8 +85,8 @@ public unsafe class Locale
 
       public  Locale () /* System.Void ICU4NET.Locale::.ctor() */
 {
-// Starts unattached; only the static factories shown set this pointer.
-m_native = default(icu_68.Locale*);
+// Starts on the native default locale, as ICU's own Locale() does.
+m_native = NativeMethods.LocaleGetDefault();
 }
 
 

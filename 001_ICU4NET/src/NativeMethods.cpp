@@ -11,6 +11,7 @@ extern "C"
       const Locale* LocaleGetFrench () { return &Locale::getFrench(); }
       const Locale* LocaleGetGerman () { return &Locale::getGerman(); }
       const Locale* LocaleGetUS () { return &Locale::getUS(); }
+      const Locale* LocaleGetDefault () { return &Locale::getDefault(); }
 
       const char* LocaleGetLanguage (const Locale* locale) { return locale->getLanguage(); }
       const char* LocaleGetScript (const Locale* locale) { return locale->getScript(); }

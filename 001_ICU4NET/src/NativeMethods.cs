@@ -22,6 +22,7 @@ internal static unsafe class NativeMethods
       [DllImport(Lib)] internal static extern icu_68.Locale* LocaleGetFrench ();
       [DllImport(Lib)] internal static extern icu_68.Locale* LocaleGetGerman ();
       [DllImport(Lib)] internal static extern icu_68.Locale* LocaleGetUS ();
+      [DllImport(Lib)] internal static extern icu_68.Locale* LocaleGetDefault ();
 
       [DllImport(Lib)] internal static extern sbyte* LocaleGetLanguage (icu_68.Locale* locale);
       [DllImport(Lib)] internal static extern sbyte* LocaleGetScript (icu_68.Locale* locale);

@@ -84,6 +84,8 @@ namespace OseCommon
 				{
 					serializer.Serialize(stream, data, ns);
 				}
+				// Writes the file through to the disk before returning.
+				stream.Flush(true);
 			}
 		}
 
