@@ -16,41 +16,41 @@ public unsafe class Locale
 {
       // The string constructor copies the native characters up to the terminating null, so the
       // result does not depend on native memory afterwards.
-      String ptr_retval = new String(NativeMethods.LocaleGetLanguage(&*m_native));
+      String retval = new String(NativeMethods.LocaleGetLanguage(m_native));
       // Keeps this wrapper reachable until the native call has returned and its result has been
       // copied.
       GC.KeepAlive(this);
-      return ptr_retval;
+      return retval;
 }
       public  System.String GetScript () /* System.String ICU4NET.Locale::GetScript() */
 {
-      String ptr_retval = new String(NativeMethods.LocaleGetScript(&*m_native));
+      String retval = new String(NativeMethods.LocaleGetScript(m_native));
       GC.KeepAlive(this);
-      return ptr_retval;
+      return retval;
 }
       public  System.String GetCountry () /* System.String ICU4NET.Locale::GetCountry() */
 {
-      String ptr_retval = new String(NativeMethods.LocaleGetCountry(&*m_native));
+      String retval = new String(NativeMethods.LocaleGetCountry(m_native));
       GC.KeepAlive(this);
-      return ptr_retval;
+      return retval;
 }
       public  System.String GetVariant () /* System.String ICU4NET.Locale::GetVariant() */
 {
-      String ptr_retval = new String(NativeMethods.LocaleGetVariant(&*m_native));
+      String retval = new String(NativeMethods.LocaleGetVariant(m_native));
       GC.KeepAlive(this);
-      return ptr_retval;
+      return retval;
 }
       public  System.String GetName () /* System.String ICU4NET.Locale::GetName() */
 {
-      String ptr_retval = new String(NativeMethods.LocaleGetName(&*m_native));
+      String retval = new String(NativeMethods.LocaleGetName(m_native));
       GC.KeepAlive(this);
-      return ptr_retval;
+      return retval;
 }
       public  System.String GetBaseName () /* System.String ICU4NET.Locale::GetBaseName() */
 {
-      String ptr_retval = new String(NativeMethods.LocaleGetBaseName(&*m_native));
+      String retval = new String(NativeMethods.LocaleGetBaseName(m_native));
       GC.KeepAlive(this);
-      return ptr_retval;
+      return retval;
 }
 
 
