@@ -29,7 +29,6 @@ public unsafe partial class BreakIterator : IDisposable
       return true;
 }
 
-      // some clone/fork method here
       public  ICU4NET.BreakIterator Clone () /* ICU4NET.BreakIterator ICU4NET.BreakIterator::Clone() */
 {
       return new BreakIterator();
